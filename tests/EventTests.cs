@@ -11,6 +11,12 @@ namespace Tests
     public class EventTests
     {
         private readonly AxOPOSCAT_FENRADOR control = new AxOPOSCAT_FENRADOR();
+        private readonly AxOPOSCAT_FENRADOREventMulticaster multicaster;
+
+        public EventTests()
+        {
+            this.multicaster = new AxOPOSCAT_FENRADOREventMulticaster(this.control);
+        }
 
         [Fact]
         public void HandlersSendTheirValuesBackToTheControl()
@@ -18,13 +24,12 @@ namespace Tests
             List<object> senders = new List<object>();
             this.control.DirectIOEvent += (sender, e) => { senders.Add(sender); e.pData += e.eventNumber; e.pString = "read " + e.eventNumber; };
             this.control.ErrorEvent += (sender, e) => { senders.Add(sender); e.pErrorResponse = 12; };
-            AxOPOSCAT_FENRADOREventMulticaster multicaster = new AxOPOSCAT_FENRADOREventMulticaster(this.control);
             int data = 5;
             string text = "card";
             int response = 11;
 
-            multicaster.DirectIOEvent(7, ref data, ref text);
-            multicaster.ErrorEvent(111, 0, 1, ref response);
+            this.multicaster.DirectIOEvent(7, ref data, ref text);
+            this.multicaster.ErrorEvent(111, 0, 1, ref response);
 
             Assert.Equal(new object[] { this.control, this.control }, senders);
             Assert.Equal(12, data);
@@ -32,18 +37,24 @@ namespace Tests
             Assert.Equal(12, response);
         }
 
-        [Fact]
-        public void ValuesThatHandlersLeaveAloneComeBackUnchanged()
+        [Theory]
+        [InlineData(true)]
+        [InlineData(false)]
+        public void ValuesComeBackUnchangedWhereNoHandlerChangesThem(bool handlersAttached)
         {
-            this.control.DirectIOEvent += (sender, e) => { };
-            this.control.ErrorEvent += (sender, e) => { };
-            AxOPOSCAT_FENRADOREventMulticaster multicaster = new AxOPOSCAT_FENRADOREventMulticaster(this.control);
+            if (handlersAttached)
+            {
+                this.control.DirectIOEvent += (sender, e) => { };
+                this.control.ErrorEvent += (sender, e) => { };
+            }
             int data = 5;
             string text = "card";
             int response = 11;
 
-            multicaster.DirectIOEvent(7, ref data, ref text);
-            multicaster.ErrorEvent(111, 0, 1, ref response);
+            this.multicaster.DirectIOEvent(7, ref data, ref text);
+            this.multicaster.ErrorEvent(111, 0, 1, ref response);
+            this.multicaster.OutputCompleteEvent(42);
+            this.multicaster.StatusUpdateEvent(2001);
 
             Assert.Equal(5, data);
             Assert.Equal("card", text);
@@ -57,31 +68,12 @@ namespace Tests
             int status = 0;
             this.control.OutputCompleteEvent += (sender, e) => outputID = e.outputID;
             this.control.StatusUpdateEvent += (sender, e) => status = e.data;
-            AxOPOSCAT_FENRADOREventMulticaster multicaster = new AxOPOSCAT_FENRADOREventMulticaster(this.control);
 
-            multicaster.OutputCompleteEvent(42);
-            multicaster.StatusUpdateEvent(2001);
+            this.multicaster.OutputCompleteEvent(42);
+            this.multicaster.StatusUpdateEvent(2001);
 
             Assert.Equal(42, outputID);
             Assert.Equal(2001, status);
-        }
-
-        [Fact]
-        public void RaisingWithNoHandlerAttachedDoesNothing()
-        {
-            AxOPOSCAT_FENRADOREventMulticaster multicaster = new AxOPOSCAT_FENRADOREventMulticaster(this.control);
-            int data = 5;
-            string text = "card";
-            int response = 11;
-
-            multicaster.DirectIOEvent(7, ref data, ref text);
-            multicaster.ErrorEvent(111, 0, 1, ref response);
-            multicaster.OutputCompleteEvent(42);
-            multicaster.StatusUpdateEvent(2001);
-
-            Assert.Equal(5, data);
-            Assert.Equal("card", text);
-            Assert.Equal(11, response);
         }
     }
 }
