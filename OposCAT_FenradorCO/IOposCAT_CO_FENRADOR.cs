@@ -7,7 +7,7 @@ namespace OposCAT_FenradorCO
     /// its order and with its DispIds. The Guids of this file's interface and of the other
     /// interfaces in this namespace stand in for the IDs of the control's type library.
     /// </summary>
-    [Guid("48570F3D-AD3D-4A99-BD03-FE33E3AC4E99"), TypeLibType((short) 0x1040), ComImport]
+    [Guid("48570F3D-AD3D-4A99-BD03-FE33E3AC4E99"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IOposCAT_CO_FENRADOR
     {
         [DispId(1)]

@@ -6,7 +6,7 @@ namespace OposCAT_FenradorCO
     /// The control's interface with its properties: every member that OPOSCAT_FENRADORClass
     /// implements explicitly, in its order.
     /// </summary>
-    [Guid("7307463E-D882-44B3-B1F2-0E91C7934270"), TypeLibType((short) 0x1040), ComImport]
+    [Guid("7307463E-D882-44B3-B1F2-0E91C7934270"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IOposCAT_CO_FENRADOR_OLD
     {
         void SODataDummy([In] int Status);

@@ -6,39 +6,39 @@ namespace OposCAT_FenradorCO
 
     /// <summary>
     /// Runtime callable wrapper for a COM class: ComImport means the CLR creates the COM object by
-    /// this Guid, and every extern member is forwarded to it. ClassInterface 0 is None, so no class
+    /// this Guid, and every extern member is forwarded to it. ClassInterfaceType.None means no class
     /// interface is generated and callers reach members only through the listed interfaces.
-    /// TypeLibType 2 marks the class as creatable. The ComSourceInterfaces string is a list of
+    /// TypeLibTypeFlags.FCanCreate marks the class as creatable. The ComSourceInterfaces string is a list of
     /// event interface names ended by two null characters. If the terminator is dropped or the name
     /// no longer matches _IOPOSCATEvents, event sinks cannot be hooked up.
     /// </summary>
-    [ClassInterface((short) 0), Guid("BCD90052-B81E-11D2-AB74-0040054C3719"), ComSourceInterfaces("OposCAT_FenradorCO._IOPOSCATEvents\0\0"), TypeLibType((short) 2), ComImport]
+    [ClassInterface(ClassInterfaceType.None), Guid("BCD90052-B81E-11D2-AB74-0040054C3719"), ComSourceInterfaces("OposCAT_FenradorCO._IOPOSCATEvents\0\0"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport]
     public class OPOSCAT_FENRADORClass : IOposCAT_CO_FENRADOR, OPOSCAT_FENRADOR, _IOPOSCATEvents_Event, IOposCAT_CO_FENRADOR_OLD
     {
         /// <summary>
-        /// TypeLibFunc 0x40 marks these SO members as hidden in the type library. The DispId values
+        /// TypeLibFuncFlags.FHidden marks these SO members as hidden in the type library. The DispId values
         /// here and below are the dispatch identifiers the COM object expects, so a changed DispId
         /// sends a late-bound call to a different member.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 0x40), DispId(1)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(1)]
         public virtual extern void SODataDummy([In] int Status);
         /// <summary>
         /// pData and pString are in/out, so the callee may replace both values, and the caller must
         /// read them again after the call.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(2), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(2), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void SODirectIO([In] int EventNumber, [In, Out] ref int pData, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string pString);
         /// <summary>
         /// pErrorResponse is in/out, and the value left in it after the call is the one the callee
         /// sees as the response.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(3), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(3), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void SOError([In] int ResultCode, [In] int ResultCodeExtended, [In] int ErrorLocus, [In, Out] ref int pErrorResponse);
-        [DispId(4), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 0x40)]
+        [DispId(4), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void SOOutputComplete([In] int OutputID);
-        [TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(5)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(5)]
         public virtual extern void SOStatusUpdate([In] int Data);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 0x40), DispId(9)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(9)]
         public virtual extern int SOProcessID();
         /// <summary>
         /// In the OPOS model these int-returning methods return the result code, where 0 means
@@ -234,17 +234,17 @@ namespace OposCAT_FenradorCO
         /// IOposCAT_CO_FENRADOR_OLD. These members are reached only through a reference of that
         /// interface type, and each forwards to the COM object through that interface.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         extern void IOposCAT_CO_FENRADOR_OLD.SODataDummy([In] int Status);
-        [TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         extern void IOposCAT_CO_FENRADOR_OLD.SODirectIO([In] int EventNumber, [In, Out] ref int pData, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string pString);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         extern void IOposCAT_CO_FENRADOR_OLD.SOError([In] int ResultCode, [In] int ResultCodeExtended, [In] int ErrorLocus, [In, Out] ref int pErrorResponse);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         extern void IOposCAT_CO_FENRADOR_OLD.SOOutputComplete([In] int OutputID);
-        [TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         extern void IOposCAT_CO_FENRADOR_OLD.SOStatusUpdate([In] int Data);
-        [TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         extern int IOposCAT_CO_FENRADOR_OLD.SOProcessID();
         /// <summary>
         /// Properties declared with extern accessors are forwarded to the COM object on every read

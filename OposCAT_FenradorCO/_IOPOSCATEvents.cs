@@ -6,7 +6,7 @@ namespace OposCAT_FenradorCO
     /// The control's event interface. Each DispId is the one of the SO method that fires the
     /// event: SODirectIO, SOError, SOOutputComplete and SOStatusUpdate.
     /// </summary>
-    [Guid("139B9F7E-1EDD-4225-ADF3-2625236CEE0E"), InterfaceType((short) 2), TypeLibType((short) 0x1000), ComImport]
+    [Guid("139B9F7E-1EDD-4225-ADF3-2625236CEE0E"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable), ComImport]
     public interface _IOPOSCATEvents
     {
         [DispId(2)]

@@ -6,7 +6,7 @@ namespace OposCAT_FenradorCO
     /// The event side of the coclass interface. OPOSCAT_FENRADORClass declares no event, so it
     /// has no members.
     /// </summary>
-    [ComVisible(false), TypeLibType((short) 0x10)]
+    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _IOPOSCATEvents_Event
     {
     }
