@@ -16,8 +16,8 @@ namespace AxOposCAT_FenradorCO {
 			parent.RaiseOnDirectIOEvent(parent, _DirectIOEvent_e);
 			// Copied back only after every handler has run, so values the host leaves in pData and
 			// pString return to the control through the ref parameters.
-			pData = (int)_DirectIOEvent_e.pData;
-			pString = (string)_DirectIOEvent_e.pString;
+			pData = _DirectIOEvent_e.pData;
+			pString = _DirectIOEvent_e.pString;
 		}
 		public virtual void ErrorEvent(int resultCode, int resultCodeExtended, int errorLocus, 
 				ref int pErrorResponse) {
@@ -25,7 +25,7 @@ namespace AxOposCAT_FenradorCO {
 			parent.RaiseOnErrorEvent(parent, _ErrorEvent_e);
 			// Handlers may replace pErrorResponse, and reading it after raising sends that choice
 			// back to the control.
-			pErrorResponse = (int)_ErrorEvent_e.pErrorResponse;
+			pErrorResponse = _ErrorEvent_e.pErrorResponse;
 		}
 		public virtual void OutputCompleteEvent(int outputID) {
 			AxOposCAT_FenradorCO._IOPOSCATEvents_OutputCompleteEventEvent _OutputCompleteEvent_e = new AxOposCAT_FenradorCO._IOPOSCATEvents_OutputCompleteEventEvent(outputID);
