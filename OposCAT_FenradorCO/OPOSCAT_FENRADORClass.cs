@@ -6,19 +6,19 @@ namespace OposCAT_FenradorCO
 
     /// <summary>
     /// Runtime callable wrapper for a COM class: ComImport means the CLR creates the COM object by
-    /// this Guid, and every extern member is forwarded to it. ClassInterfaceType.None means no class
-    /// interface is generated and callers reach members only through the listed interfaces.
-    /// TypeLibTypeFlags.FCanCreate marks the class as creatable. The ComSourceInterfaces string is a list of
-    /// event interface names ended by two null characters. If the terminator is dropped or the name
-    /// no longer matches _IOPOSCATEvents, event sinks cannot be hooked up.
+    /// this Guid, and every extern member is forwarded to it. ClassInterfaceType.None means no
+    /// class interface is generated and callers reach members only through the listed interfaces.
+    /// TypeLibTypeFlags.FCanCreate marks the class as creatable. The ComSourceInterfaces string is
+    /// a list of event interface names ended by two null characters. If the terminator is dropped
+    /// or the name no longer matches _IOPOSCATEvents, event sinks cannot be hooked up.
     /// </summary>
     [ClassInterface(ClassInterfaceType.None), Guid("BCD90052-B81E-11D2-AB74-0040054C3719"), ComSourceInterfaces("OposCAT_FenradorCO._IOPOSCATEvents\0\0"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport]
     public class OPOSCAT_FENRADORClass : IOposCAT_CO_FENRADOR, OPOSCAT_FENRADOR, _IOPOSCATEvents_Event, IOposCAT_CO_FENRADOR_OLD
     {
         /// <summary>
-        /// TypeLibFuncFlags.FHidden marks these SO members as hidden in the type library. The DispId values
-        /// here and below are the dispatch identifiers the COM object expects, so a changed DispId
-        /// sends a late-bound call to a different member.
+        /// TypeLibFuncFlags.FHidden marks these SO members as hidden in the type library. The
+        /// DispId values here and below are the dispatch identifiers the COM object expects, so a
+        /// changed DispId sends a late-bound call to a different member.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(1)]
         public virtual extern void SODataDummy([In] int Status);
